@@ -1,0 +1,34 @@
+/*
+ * Console entry point that builds the sample request and prints DONE!.
+ */
+using Synelin.BeastLabel.Client.Managers;
+using Synelin.BeastLabel.Client.Models;
+class Program
+{
+	static async Task Main(string[] args)
+	{
+		var _apiSettings = new ApiSettings
+		{
+			ApiKey = Guid.Parse("00000000-0000-0000-0000-000000000000"),
+		};
+
+		async Task<bool> SendA7BuildLabelTestRequestAsync()
+		{
+			var manager = new BeastLabelManager();
+
+			var request = manager.GenerateBuildLabelA7TestRequest(
+				apiKey: _apiSettings.ApiKey,
+				printClientBaseUrl: "http://localhost:9117",
+				terminalName: "21"
+			);
+
+			return true;
+		}
+
+		// With no await inside, the local function runs synchronously here, so the request is
+		// built before DONE! prints.
+		_ = SendA7BuildLabelTestRequestAsync();
+
+		Console.WriteLine("DONE!");
+	}
+}
