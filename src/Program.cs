@@ -7,7 +7,7 @@ class Program
 {
 	static async Task Main(string[] args)
 	{
-		var _apiSettings = new ApiSettings
+		var apiSettings = new ApiSettings
 		{
 			ApiKey = Guid.Parse("00000000-0000-0000-0000-000000000000"),
 		};
@@ -17,7 +17,7 @@ class Program
 			var manager = new BeastLabelManager();
 
 			var request = manager.GenerateBuildLabelA7TestRequest(
-				apiKey: _apiSettings.ApiKey,
+				apiKey: apiSettings.ApiKey,
 				printClientBaseUrl: "http://localhost:9117",
 				terminalName: "21"
 			);
