@@ -9,7 +9,7 @@ class Program
 	{
 		var apiSettings = new ApiSettings
 		{
-			ApiKey = Guid.Parse("00000000-0000-0000-0000-000000000000"),
+			ApiKey = Guid.Empty,
 		};
 
 		async Task<bool> SendA7BuildLabelTestRequestAsync()
