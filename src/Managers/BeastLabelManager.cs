@@ -19,8 +19,7 @@ namespace Synelin.BeastLabel.Client.Managers
 	{
 		/// <summary>
 		/// Returns a new envelope on each call and copies printClientBaseUrl and terminalName into
-		/// the label as given, so a null or empty value passes straight through. The ! operators
-		/// only silence nullable warnings and do no null check at runtime.
+		/// the label as given, so a null or empty value passes straight through.
 		/// </summary>
 		public BuildLabelEnvelope GenerateBuildLabelA7TestRequest(
 			Guid apiKey,
@@ -53,8 +52,8 @@ namespace Synelin.BeastLabel.Client.Managers
 						// sample. Both parties use country code GB with numeric 826, and neither
 						// sets ProvinceCode, so it stays null.
 						LabelType = BuildLabelType.EBuildLabel_B,
-						PrintClientBaseUrl = printClientBaseUrl!,
-						PrintTerminalID = terminalName!,
+						PrintClientBaseUrl = printClientBaseUrl,
+						PrintTerminalID = terminalName,
 						PrintStatus = PrintStatusType.ManualPrinting,
 						NumberOfCopies = 2,
 						Header = new Header
