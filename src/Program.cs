@@ -16,7 +16,7 @@ class Program
 		{
 			var manager = new BeastLabelManager();
 
-			var request = manager.GenerateBuildLabelA7TestRequest(
+			manager.GenerateBuildLabelA7TestRequest(
 				apiKey: apiSettings.ApiKey,
 				printClientBaseUrl: "http://localhost:9117",
 				terminalName: "21"

@@ -36,7 +36,7 @@ namespace Synelin.BeastLabel.Client.Managers
 			// arrival is one day ahead, departure two, best-before three and label transfer four.
 			// Departure therefore falls after arrival in this sample, all four carry UTC kind, and
 			// they can differ by slightly more than whole days.
-			var testRequest = new BuildLabelEnvelope
+			return new BuildLabelEnvelope
 			{
 				Identification = new Identification
 				{
@@ -265,10 +265,6 @@ namespace Synelin.BeastLabel.Client.Managers
 					}
 				}
 			};
-
-			// The envelope is returned unsent, so serialising and posting it is left to the
-			// caller.
-			return testRequest;
 		}
 	}
 }
